@@ -1,5 +1,6 @@
 using System;
-using DictDBHelperClass;
+using DictDBHelper = IndicKBFileHelper.iFLHelperIK;
+using clsFileLocations = WhatKeyboard.baseClasses.clsStrFileLocations;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 

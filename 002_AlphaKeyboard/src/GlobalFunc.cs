@@ -1,5 +1,4 @@
 using System.IO.Ports;
-using System.Windows.Controls;
 using System.Windows.Forms;
 
 namespace AlphaKeyboard

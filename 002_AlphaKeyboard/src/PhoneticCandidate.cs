@@ -4,6 +4,16 @@ namespace AlphaKeyboard
 
     public class PhoneticCandidate
     {
+        public PhoneticCandidate()
+        {
+        }
+
+        public PhoneticCandidate(string text, int baseScore)
+        {
+            Text = text;
+            BaseScore = baseScore;
+        }
+
         public string Text { get; set; }
         
         public int BaseScore { get; set; } = 50;

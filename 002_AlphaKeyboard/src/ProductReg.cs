@@ -148,6 +148,23 @@ namespace AlphaKeyboard
         }
 
         /// <summary>
+        /// The registry path under the current user where ConfigureWindowsRegistry and GenKey keep
+        /// the volume serial and the key.
+        /// </summary>
+        public static string serial_key_path_name()
+        {
+            return aga.ahe.Bl();
+        }
+
+        /// <summary>
+        /// The value name of the volume serial under that path.
+        /// </summary>
+        public static string serial_key_name()
+        {
+            return aga.ahe.BM();
+        }
+
+        /// <summary>
         /// 값을 암호화 한다
         /// </summary>
         /// <param name="seed">시드값</param>

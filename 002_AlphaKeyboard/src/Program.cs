@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using MetroFramework.Forms;
 using Microsoft.Win32;
-using Microsoft.Data.Sqlite;
 using SingleInstanceCode;
 using System.Security.Permissions;
 using System.Security.Principal;
-using MetroFramework.Drawing;
 
 
 

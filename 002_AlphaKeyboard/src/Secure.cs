@@ -19,7 +19,7 @@ namespace AlphaKeyboard
             int VolumeNameSize,
             out UInt32 VolumeSerialNumber,
             out UInt32 MaximumComponentLength,
-            out FileSystemFeature FileSystemFlags,
+            out ProductReg.FileSystemFeature FileSystemFlags,
             StringBuilder FileSystemNameBuffer,
             int FileSystemNameSize);
 
@@ -42,7 +42,7 @@ namespace AlphaKeyboard
             StringBuilder VolumeName = new StringBuilder(1024);
             StringBuilder FileSystemName = new StringBuilder(1024);
             uint SerialNumber, MaxComponentLength;
-            FileSystemFeature FileSystemFlags;
+            ProductReg.FileSystemFeature FileSystemFlags;
             GetVolumeInformation(Drive, VolumeName, VolumeName.Capacity, out SerialNumber,
                                  out MaxComponentLength, out FileSystemFlags, FileSystemName,
                                  FileSystemName.Capacity);

@@ -1,6 +1,7 @@
 namespace AlphaKeyboard.AppForms
 {
     using IndicKBFileHelper;
+    using WhatKeyboard.baseClasses;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

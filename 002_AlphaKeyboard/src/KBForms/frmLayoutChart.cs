@@ -3,6 +3,7 @@ namespace AlphaKeyboard.KBForms
     using AlphaKeyboard;
     using AlphaKeyboard.AppForms;
     using IndicKBFileHelper;
+    using WhatKeyboard.baseClasses;
     using System;
     using System.ComponentModel;
     using System.Drawing;

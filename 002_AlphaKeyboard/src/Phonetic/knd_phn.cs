@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using CK = aga.ahe;
 
 namespace AlphaKeyboard.Phonetic
 {

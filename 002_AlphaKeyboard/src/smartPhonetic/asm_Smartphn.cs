@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using AlphaKeyboard;
-using AlphaKeyboard.sub;
 
 
 namespace AlphaKeyboard.smartPhonetic

@@ -1,14 +1,7 @@
 using AlphaKeyboard;
-using Microsoft.Data.Sqlite;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static AlphaKeyboard.KeyboardAutomation;
 using static System.Net.Mime.MediaTypeNames;
-using SQLitePCL;
-using static AlphaKeyboard.frmAlphaEditor;
-using static AlphaKeyboard.frmKeyboard;
-using static AlphaKeyboard.keyOutput;
-using System.Web.UI;
 
 namespace AlphaKeyboard.smartPhonetic
 {
