@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AlphaKeyboard.Tests
+{
+    /// <summary>
+    /// Runs a form on a real message loop and takes the test's steps one by one, as a user would.
+    /// Message boxes block under Xvfb, so each one is answered from the loop and its caption kept.
+    /// </summary>
+    internal static class Ui
+    {
+        public static readonly List<string> MessageBoxes = new List<string>();
+        public static DialogResult Answer = DialogResult.OK;
+
+        public static void Run(Form form, int stepMs, params Action[] steps)
+        {
+            MessageBoxes.Clear();
+            var queue = new Queue<Action>(steps);
+            Exception error = null;
+            var stepper = new Timer { Interval = stepMs };
+            var answerer = new Timer { Interval = 50 };
+            answerer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    MessageBoxes.Add(box.Text);
+                    box.DialogResult = Answer;
+                }
+            };
+            stepper.Tick += (s, e) =>
+            {
+                stepper.Stop();
+                if (queue.Count > 0 && error == null)
+                {
+                    // Started first, so the next step also runs inside a dialog this one opens.
+                    Action step = queue.Dequeue();
+                    stepper.Start();
+                    try { step(); }
+                    catch (Exception ex) { error = error ?? ex; }
+                    return;
+                }
+                if (!form.IsDisposed) form.Close();
+            };
+            answerer.Start();
+            stepper.Start();
+            if (!form.IsDisposed) Application.Run(form);
+            stepper.Dispose();
+            answerer.Dispose();
+            foreach (Form left in Application.OpenForms.Cast<Form>().ToList()) left.Dispose();
+            Answer = DialogResult.OK;
+            if (error != null) throw new Exception("A step failed", error);
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static Form Open(string name)
+        {
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name);
+        }
+    }
+}
