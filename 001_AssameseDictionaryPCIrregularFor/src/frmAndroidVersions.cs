@@ -62,7 +62,7 @@ namespace AssameseDictionaryPC.IrregularForms
         {
             // The scan image and the link are set together, so the code shown and the page opened
             // always match the edition last picked.
-            pictureBoxScan.Load(Application.StartupPath + "\\and_ads\\and_free.png");
+            pictureBoxScan.Load(System.IO.Path.Combine(Application.StartupPath, "and_ads", "and_free.png"));
             SetDownLink = "https://play.google.com/store/apps/details?id=com.assamesedictionary.trial";
         }
 
@@ -73,7 +73,7 @@ namespace AssameseDictionaryPC.IrregularForms
         {
             // Load reads the file at click time; a missing file throws and leaves SetDownLink
             // unchanged, so the link keeps the earlier edition.
-            pictureBoxScan.Load(Application.StartupPath + "\\and_ads\\and_paid.png");
+            pictureBoxScan.Load(System.IO.Path.Combine(Application.StartupPath, "and_ads", "and_paid.png"));
             SetDownLink = "https://play.google.com/store/apps/details?id=com.assamesedictionary";
         }
 

@@ -56,6 +56,23 @@ namespace AlphaKeyboard.Tests
             if (error != null) throw new Exception("A step failed", error);
         }
 
+        /// <summary>Starts each test from no config and no update file.</summary>
+        public static void FreshFiles()
+        {
+            System.IO.File.Delete(WhatKeyboard.baseClasses.clsStrFileLocations.strConfigFileLocation);
+            System.IO.File.Delete(WhatKeyboard.baseClasses.clsStrFileLocations.updateFileLocation);
+        }
+
+        /// <summary>Puts stubs/xdg-open on PATH and returns the file where it records the URLs.</summary>
+        public static string BrowserLog()
+        {
+            string stubs = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+            string log = System.IO.Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("XDG_OPEN_LOG", log);
+            Environment.SetEnvironmentVariable("PATH", stubs + System.IO.Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            return log;
+        }
+
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();

@@ -1,6 +1,6 @@
+using System;
 using System.IO;
 using System.Text;
-using System.Windows.Forms;
 
 namespace WhatKeyboard.baseClasses
 {
@@ -10,13 +10,13 @@ namespace WhatKeyboard.baseClasses
     public static class clsStrFileLocations
     {
         /// <summary>The program's config INI: settings, keyboard choices and the update switch.</summary>
-        public static string strConfigFileLocation = Path.Combine(Application.StartupPath, "AlphaKeyboard.ini");
+        public static string strConfigFileLocation = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AlphaKeyboard.ini");
 
         /// <summary>The shipped keyboard file: one INI section per keyboard.</summary>
-        public static string strKeyboardFileLocation = Path.Combine(Application.StartupPath, "Keyboards.ini");
+        public static string strKeyboardFileLocation = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Keyboards.ini");
 
         /// <summary>The local update file: [AssameseDictionary] Note= and NewVer=.</summary>
-        public static string updateFileLocation = Path.Combine(Application.StartupPath, "update.ini");
+        public static string updateFileLocation = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update.ini");
 
         /// <summary>The app config INI that holds [Update] CheckAtStartup; the same file as the config.</summary>
         public static string AppConfigFile
