@@ -64,7 +64,7 @@ namespace IndicKBFileHelper
         /// </summary>
         public static void WriteValue(string section, string key, string value, string file)
         {
-            var lines = new List<string>(File.Exists(file) ? SplitLines(File.ReadAllText(file, Encoding.UTF8)) : new string[0]);
+            var lines = new List<string>(File.Exists(file) ? File.ReadAllLines(file, Encoding.UTF8) : new string[0]);
             string current = null;
             int sectionLine = -1, sectionEnd = -1;
             for (int i = 0; i < lines.Count; i++)
