@@ -87,8 +87,7 @@ namespace AlphaKeyboard.Tests
                 slider.NextImage();
                 seen.Add(slider.CurrentIndex);
                 slider.Animation = true;
-            }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { }, () => { },
-            () => seen.Add(slider.CurrentIndex));
+            }, () => { }, () => seen.Add(slider.CurrentIndex));
             Assert.Equal(new[] { 0, 1, 2, 0, 1 }, seen);
         }
     }
