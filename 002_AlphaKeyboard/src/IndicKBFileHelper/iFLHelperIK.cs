@@ -81,7 +81,7 @@ namespace IndicKBFileHelper
                 if (eq > 0 && Same(line.Substring(0, eq).Trim(), key))
                 {
                     lines[i] = key + "=" + value;
-                    File.WriteAllLines(file, lines, Encoding.UTF8);
+                    File.WriteAllLines(file, lines, new UTF8Encoding(false));
                     return;
                 }
                 if (line.Length > 0) sectionEnd = i;
@@ -96,7 +96,7 @@ namespace IndicKBFileHelper
             {
                 lines.Insert(Math.Max(sectionLine, sectionEnd) + 1, key + "=" + value);
             }
-            File.WriteAllLines(file, lines, Encoding.UTF8);
+            File.WriteAllLines(file, lines, new UTF8Encoding(false));
         }
 
         private static string[] SplitLines(string content)
