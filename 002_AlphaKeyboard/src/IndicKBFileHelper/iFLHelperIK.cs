@@ -30,15 +30,15 @@ namespace IndicKBFileHelper
             foreach (string rawLine in SplitLines(content))
             {
                 string line = rawLine.Trim();
-                if (IsSection(line))
+                string name = SectionName(line);
+                if (name != null)
                 {
-                    current = line.Substring(1, line.Length - 2).Trim();
+                    current = name;
                     continue;
                 }
-                int eq = line.IndexOf('=');
-                if (current != null && eq > 0 && Same(current, section) && Same(line.Substring(0, eq).Trim(), key))
+                if (current != null && Same(current, section) && IsKey(line, key))
                 {
-                    return line.Substring(eq + 1).Trim();
+                    return line.Substring(line.IndexOf('=') + 1).Trim();
                 }
             }
             return defaultValue;
@@ -52,8 +52,8 @@ namespace IndicKBFileHelper
             var sections = new List<string>();
             foreach (string rawLine in SplitLines(content))
             {
-                string line = rawLine.Trim();
-                if (IsSection(line)) sections.Add(line.Substring(1, line.Length - 2).Trim());
+                string name = SectionName(rawLine.Trim());
+                if (name != null) sections.Add(name);
             }
             return sections.Count == 0 ? null : sections.ToArray();
         }
@@ -70,15 +70,15 @@ namespace IndicKBFileHelper
             for (int i = 0; i < lines.Count; i++)
             {
                 string line = lines[i].Trim();
-                if (IsSection(line))
+                string name = SectionName(line);
+                if (name != null)
                 {
-                    current = line.Substring(1, line.Length - 2).Trim();
+                    current = name;
                     if (sectionLine < 0 && Same(current, section)) sectionLine = i;
                     continue;
                 }
                 if (current == null || !Same(current, section)) continue;
-                int eq = line.IndexOf('=');
-                if (eq > 0 && Same(line.Substring(0, eq).Trim(), key))
+                if (IsKey(line, key))
                 {
                     lines[i] = key + "=" + value;
                     File.WriteAllLines(file, lines, new UTF8Encoding(false));
@@ -104,9 +104,17 @@ namespace IndicKBFileHelper
             return (content ?? string.Empty).Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
         }
 
-        private static bool IsSection(string line)
+        /// <summary>The name of a "[Section]" line, or null for any other line.</summary>
+        private static string SectionName(string line)
         {
-            return line.Length > 1 && line[0] == '[' && line[line.Length - 1] == ']';
+            return line.Length > 1 && line[0] == '[' && line[line.Length - 1] == ']' ? line.Substring(1, line.Length - 2).Trim() : null;
+        }
+
+        /// <summary>True for a "Key=Value" line of that key.</summary>
+        private static bool IsKey(string line, string key)
+        {
+            int eq = line.IndexOf('=');
+            return eq > 0 && Same(line.Substring(0, eq).Trim(), key);
         }
 
         private static bool Same(string a, string b)
