@@ -37,7 +37,8 @@ namespace AlphaKeyboard.Tests
                 stepper.Stop();
                 if (queue.Count > 0 && error == null)
                 {
-                    // Started first, so the next step also runs inside a dialog this one opens.
+                    // Mono fires no timer again while its Tick runs, so a step that opens a modal
+                    // dialog holds the next step back; message boxes are answered by the answerer.
                     Action step = queue.Dequeue();
                     stepper.Start();
                     try { step(); }
