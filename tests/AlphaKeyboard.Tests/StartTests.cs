@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Windows.Forms;
 using AlphaKeyboard.AppForms;
 using Xunit;
@@ -15,27 +16,17 @@ namespace AlphaKeyboard.Tests
             frmSplashScreen splash = null;
             System.Drawing.Image image = null;
             double highest = 0;
+            bool closedItself = false;
             var clock = new Stopwatch();
-            // Watches the splash from the loop until it has closed by itself, or for 30 s at most,
-            // so a busy machine that runs its timers late only makes the test slower.
-            var watch = new Timer { Interval = 10 };
-            Exception error = null;
-            watch.Tick += (s, e) =>
+            // Up to 1000 watches 10 ms or more apart (10 s or more) until the splash has closed by
+            // itself, so a busy machine that runs its timers late only makes the test slower.
+            Action watch = () =>
             {
-                try
-                {
-                    if (splash == null) { clock.Start(); splash = new frmSplashScreen(); splash.Show(); image = Ui.Find<PictureBox>(splash, "pcbSplash").Image; }
-                    if (splash.IsDisposed || !splash.Visible || clock.Elapsed.TotalSeconds > 30) { watch.Stop(); clock.Stop(); main.Close(); }
-                    else highest = Math.Max(highest, splash.Opacity);
-                }
-                catch (Exception ex) { error = ex; watch.Stop(); main.Close(); }
+                if (splash.IsDisposed || !splash.Visible) { closedItself = true; clock.Stop(); main.Close(); }
+                else highest = Math.Max(highest, splash.Opacity);
             };
-            watch.Start();
-            Application.Run(main);
-            watch.Dispose();
-            if (error != null) throw new Exception("The splash failed", error);
-            bool closedItself = splash.IsDisposed || !splash.Visible;
-            splash.Dispose();
+            Action open = () => { clock.Start(); splash = new frmSplashScreen(); splash.Show(); image = Ui.Find<PictureBox>(splash, "pcbSplash").Image; };
+            Ui.Run(main, 10, new[] { open }.Concat(Enumerable.Repeat(watch, 1000)).ToArray());
             Assert.NotNull(image);
             Assert.Equal(1.0, highest);
             Assert.True(closedItself);
