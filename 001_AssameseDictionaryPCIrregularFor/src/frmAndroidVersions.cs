@@ -44,15 +44,14 @@ namespace AssameseDictionaryPC.IrregularForms
         /// </summary>
         private void frmAndroidVersions_Load(object sender, EventArgs e)
         {
-            // Slide paths are relative, so they resolve against the current directory rather than
-            // the executable folder used by the scan images.
-            imageSlider1.AddImage("and_ads//Android_1.jpg", "", Color.Maroon);
-            imageSlider1.AddImage("and_ads//Android_2.jpg","", Color.Gold);
-            imageSlider1.AddImage("and_ads//Android_3.jpg","", Color.Gold);
-            imageSlider1.AddImage("and_ads//Android_4.jpg","", Color.Gold);
-            imageSlider1.AddImage("and_ads//Android_5.jpg","", Color.Gold);
-            imageSlider1.AddImage("and_ads//Android_6.jpg","", Color.Gold);
-            imageSlider1.AddImage("and_ads//Android_7.jpg","", Color.Gold);
+            // Slides are read from the executable folder, as the scan images are.
+            imageSlider1.AddImage(System.IO.Path.Combine(Application.StartupPath, "and_ads", "Android_1.jpg"), "", Color.Maroon);
+            imageSlider1.AddImage(System.IO.Path.Combine(Application.StartupPath, "and_ads", "Android_2.jpg"),"", Color.Gold);
+            imageSlider1.AddImage(System.IO.Path.Combine(Application.StartupPath, "and_ads", "Android_3.jpg"),"", Color.Gold);
+            imageSlider1.AddImage(System.IO.Path.Combine(Application.StartupPath, "and_ads", "Android_4.jpg"),"", Color.Gold);
+            imageSlider1.AddImage(System.IO.Path.Combine(Application.StartupPath, "and_ads", "Android_5.jpg"),"", Color.Gold);
+            imageSlider1.AddImage(System.IO.Path.Combine(Application.StartupPath, "and_ads", "Android_6.jpg"),"", Color.Gold);
+            imageSlider1.AddImage(System.IO.Path.Combine(Application.StartupPath, "and_ads", "Android_7.jpg"),"", Color.Gold);
         }
 
         /// <summary>

@@ -53,9 +53,11 @@ namespace AlphaKeyboard
                 // PASS 1: Exact Match Check - does the word exist in the dictionary?
                 if (sortedDictionary.BinarySearch(word, StringComparer.Ordinal) >= 0)
                 {
-                    if (!seenWords.Contains(word))
+                    if (!exactMatches.Exists(m => m.Text == word))
                     {
                         seenWords.Add(word);
+                        // An earlier, shorter variant may have taken the word as a prefix match.
+                        prefixMatches.RemoveAll(m => m.Text == word);
                         exactMatches.Add(new SuggestionCandidate
                         {
                             Text = word,

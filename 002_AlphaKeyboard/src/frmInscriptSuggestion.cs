@@ -55,7 +55,7 @@ namespace AlphaKeyboard
             {
                 return -1; // bracketed row - treat as non-selectable
             }
-            return index - 1;
+            return HasBracketedBufferRow() ? index - 1 : index;
         }
 
         public void HideSuggestions()

@@ -37,11 +37,11 @@ namespace AlphaKeyboard.Tests
         public void AndroidVersionsShowsTheSlidesAndOpensTheStoreOfTheChosenEdition()
         {
             string log = Ui.BrowserLog();
-            // The scan images are read beside the running executable, here the test host.
+            // The slides and scan images are read beside the running executable, here the test host.
             string scans = Path.Combine(Application.StartupPath, "and_ads");
             Directory.CreateDirectory(scans);
-            foreach (string png in new[] { "and_free.png", "and_paid.png" })
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "and_ads", png), Path.Combine(scans, png), true);
+            foreach (string image in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "and_ads")))
+                File.Copy(image, Path.Combine(scans, Path.GetFileName(image)), true);
 
             var android = new frmAndroidVersions();
             ImageSlider slider = null;

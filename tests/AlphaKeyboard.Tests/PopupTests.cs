@@ -61,11 +61,14 @@ namespace AlphaKeyboard.Tests
                 popup.SetSelectedIndexExternally(12);
                 popup.MoveSelectionDown();
                 seen.Add(popup.GetSelectedWord());
+                // With no buffer there is no bracketed row, so the first row is suggestion 0.
+                popup.ShowInscriptSuggestions(Words, new Point(10, 10), "");
+                seen.Add(popup.GetSelectedIndex());
             });
             Assert.Equal(13, rows.Count);
             Assert.Equal("(ka)", rows[0]);
             Assert.Equal("12. w12", rows[12]);
-            Assert.Equal(new object[] { true, 0, "w1", -1, "ka", "w12" }, seen);
+            Assert.Equal(new object[] { true, 0, "w1", -1, "ka", "w12", 0 }, seen);
         }
     }
 }

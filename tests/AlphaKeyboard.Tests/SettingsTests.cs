@@ -79,5 +79,30 @@ namespace AlphaKeyboard.Tests
             Assert.Null(Registry.CurrentUser.OpenSubKey(RunKey).GetValue("AlphaKeyboard"));
             Assert.False(GlobalFunc.PreviewKeyboardChar);
         }
+
+        [Fact]
+        public void WithNoDefaultKeyboardChosenUpdateAndOkStillSaveTheOtherOptions()
+        {
+            Ui.FreshFiles();
+            var settings = new frmSettings();
+            string minimizedAfterUpdate = null;
+            Ui.Run(settings, 200,
+                () =>
+                {
+                    Ui.Find<CheckBox>(settings, "chbxStartMinimized").Checked = true;
+                    Ui.Find<Button>(settings, "btnUpdate").PerformClick();
+                },
+                () =>
+                {
+                    minimizedAfterUpdate = Saved("StartMinimized");
+                    Ui.Find<CheckBox>(settings, "chkPreview").Checked = true;
+                    Ui.Find<Button>(settings, "btnConfirm").PerformClick();
+                });
+            Assert.Equal("Yes", minimizedAfterUpdate);
+            Assert.Equal(new[] { "AlphaKeyboard", "AlphaKeyboard" }, Ui.MessageBoxes);
+            Assert.Equal("Yes", Saved("AllowPreviewKey"));
+            Assert.Null(Saved("DefaultKeyboard"));
+            Assert.True(settings.IsDisposed);
+        }
     }
 }

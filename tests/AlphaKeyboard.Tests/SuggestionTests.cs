@@ -53,6 +53,8 @@ namespace AlphaKeyboard.Tests
             var words = new List<string> { "ab", "abc", "abcd", "b" };
             List<SuggestionCandidate> ranked = SuggestionRanker.RankSuggestions(Candidates(("ab", 5), ("b", 1)), words);
             Assert.Equal(new[] { "ab", "b", "abc", "abcd" }, ranked.Select(r => r.Text));
+            // "ab" is first found as a prefix of "a", then typed exactly: it ranks as an exact match.
+            Assert.Equal(new[] { "ab", "b", "abc", "abcd" }, SuggestionRanker.RankSuggestions(Candidates(("a", 5), ("ab", 1), ("b", 0)), words).Select(r => r.Text));
 
             List<SuggestionCandidate> unknown = SuggestionRanker.RankSuggestions(Candidates(("x", 1), ("y", 9), ("x", 3)), words);
             Assert.Equal(new[] { "y", "x" }, unknown.Select(r => r.Text));

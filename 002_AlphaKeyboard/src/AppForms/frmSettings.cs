@@ -24,7 +24,7 @@ namespace AlphaKeyboard.AppForms
         private void frmSettings_Load(object sender, EventArgs e)
         {
             // If the stored name matches no item in the list, the combo box keeps no selection,
-            // and a later save reads SelectedItem as null.
+            // and a later save leaves the stored name as it is.
             cbxDefStartKBSH.SelectedItem =IndicKBFileHelper.iFLHelperIK.ReadValue(AlphaKeyboardObjects.theObjCONST.aVAR_Settings(), AlphaKeyboardObjects.theObjCONST.aKEY_DEFAULT_KEYBOARD_EN(), WhatKeyboard.baseClasses.clsStrFileLocations.strConfigFileLocation, WhatKeyboard.baseClasses.theKeyboardConstants.aVAR_Registry_Default_Value());
             // The three option reads differ only in key, and each falls back to the same default
             // value when the file lacks the key.
@@ -65,8 +65,7 @@ namespace AlphaKeyboard.AppForms
         {
             try
             {
-                // Opened writable because both branches change the key. The key is not disposed
-                // here.
+                // Opened writable because both branches change the key, and closed after them.
                 RegistryKey runKey = Registry.CurrentUser.OpenSubKey(AlphaKeyboardObjects.theObjCONST.aVAR_Registry_Run_Key(), true);
                 if (isActive)
                 {
@@ -78,6 +77,7 @@ namespace AlphaKeyboard.AppForms
                 {
                     runKey.DeleteValue(AlphaKeyboardObjects.theObjCONST.aVAR_Registry_Key_Name());
                 }
+                runKey.Close();
             }
             catch { }
         }
@@ -85,14 +85,17 @@ namespace AlphaKeyboard.AppForms
 
         #region Update Click
         /// <summary>
-        /// Applies the settings and keeps the dialog open. Unlike OK, there is no try here, so a
-        /// null SelectedItem or a write failure throws out of the handler before later settings are
-        /// written.
+        /// Applies the settings and keeps the dialog open. With no keyboard chosen, the stored
+        /// default is left as it is. Unlike OK, there is no try here, so a write failure throws out
+        /// of the handler before later settings are written.
         /// </summary>
         private void btnUpdate_Click(object sender, EventArgs e)
         {
             // Default start kb
-            IndicKBFileHelper.iFLHelperIK.WriteValue(AlphaKeyboardObjects.theObjCONST.aVAR_Settings(), AlphaKeyboardObjects.theObjCONST.aKEY_DEFAULT_KEYBOARD_EN(), cbxDefStartKBSH.SelectedItem.ToString(), WhatKeyboard.baseClasses.clsStrFileLocations.strConfigFileLocation);
+            if (cbxDefStartKBSH.SelectedItem != null)
+            {
+                IndicKBFileHelper.iFLHelperIK.WriteValue(AlphaKeyboardObjects.theObjCONST.aVAR_Settings(), AlphaKeyboardObjects.theObjCONST.aKEY_DEFAULT_KEYBOARD_EN(), cbxDefStartKBSH.SelectedItem.ToString(), WhatKeyboard.baseClasses.clsStrFileLocations.strConfigFileLocation);
+            }
 
             // Start Minimized
             if (chbxStartMinimized.Checked)
@@ -143,12 +146,15 @@ namespace AlphaKeyboard.AppForms
         /// </summary>
         private void btnConfirm_Click(object sender, EventArgs e)
         {
-            // A failure at any step stops the remaining writes. The empty catch then lets the
-            // success message and Close run anyway, so a partial save still reports success.
+            // A failure at any step stops the remaining writes; its message is shown and the dialog
+            // stays open, so a partial save never reports success.
             try
             {
                 // Default start kb
-                IndicKBFileHelper.iFLHelperIK.WriteValue(AlphaKeyboardObjects.theObjCONST.aVAR_Settings(), AlphaKeyboardObjects.theObjCONST.aKEY_DEFAULT_KEYBOARD_EN(), cbxDefStartKBSH.SelectedItem.ToString(), WhatKeyboard.baseClasses.clsStrFileLocations.strConfigFileLocation);
+                if (cbxDefStartKBSH.SelectedItem != null)
+                {
+                    IndicKBFileHelper.iFLHelperIK.WriteValue(AlphaKeyboardObjects.theObjCONST.aVAR_Settings(), AlphaKeyboardObjects.theObjCONST.aKEY_DEFAULT_KEYBOARD_EN(), cbxDefStartKBSH.SelectedItem.ToString(), WhatKeyboard.baseClasses.clsStrFileLocations.strConfigFileLocation);
+                }
 
                 // Start Minimized
                 if (chbxStartMinimized.Checked)
@@ -184,9 +190,10 @@ namespace AlphaKeyboard.AppForms
                     GlobalFunc.PreviewKeyboardChar = false;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-               
+                MessageBox.Show(this, ex.Message, AlphaKeyboardObjects.theObjCONST.aVAR_WinTitle(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             MessageBox.Show(this, AlphaKeyboardObjects.theObjCONST.aVAR_update_success(), AlphaKeyboardObjects.theObjCONST.aVAR_WinTitle(), MessageBoxButtons.OK, MessageBoxIcon.Information);
             Close();

@@ -116,6 +116,7 @@ namespace AlphaKeyboard.AppForms
             if (disposing && (components != null))
             {
                 components.Dispose();
+                _oTimer.Dispose();
             }
             base.Dispose(disposing);
         }
