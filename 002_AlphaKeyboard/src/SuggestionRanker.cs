@@ -5,9 +5,8 @@ using System.Linq;
 namespace AlphaKeyboard
 {
     /// <summary>
-    /// Unified Suggestion Ranker - the single source of truth for suggestion ranking.
-    /// Takes Step1 expanded candidates (all variants with match quality) and ranks against
-    /// the full language dictionary.
+    /// Ranks the candidates that VariantGenerator expands (all variants with match quality)
+    /// against the full language dictionary.
     /// 
     /// Ranking Logic:
     /// 1. Exact Match (Score: candidate score + 20000) - Word exists in dictionary exactly
@@ -17,16 +16,16 @@ namespace AlphaKeyboard
     public static class SuggestionRanker
     {
         /// <summary>
-        /// Ranks suggestions from Step1 expanded candidates against the sorted dictionary.
+        /// Ranks suggestions from the expanded candidates against the sorted dictionary.
         /// </summary>
-        /// <param name="step1ExpandedVariants">List of SuggestionCandidate objects from Step1 expansion</param>
+        /// <param name="expandedVariants">List of SuggestionCandidate objects from the expansion</param>
         /// <param name="sortedDictionary">Ordinally sorted dictionary list for binary search lookup</param>
         /// <returns>List of ranked SuggestionCandidates, maximum 10 items</returns>
         public static List<SuggestionCandidate> RankSuggestions(
-            List<SuggestionCandidate> step1ExpandedVariants,
+            List<SuggestionCandidate> expandedVariants,
             List<string> sortedDictionary)
         {
-            if (step1ExpandedVariants == null || step1ExpandedVariants.Count == 0)
+            if (expandedVariants == null || expandedVariants.Count == 0)
             {
                 return new List<SuggestionCandidate>();
             }
@@ -34,7 +33,7 @@ namespace AlphaKeyboard
             if (sortedDictionary == null || sortedDictionary.Count == 0)
             {
                 // If no dictionary, return candidates as-is
-                return step1ExpandedVariants
+                return expandedVariants
                     .GroupBy(c => c.Text)
                     .Select(c => c.First())
                     .Take(10)
@@ -45,12 +44,12 @@ namespace AlphaKeyboard
             var prefixMatches = new List<SuggestionCandidate>();
             var seenWords = new HashSet<string>(StringComparer.Ordinal);
 
-            foreach (var candidate in step1ExpandedVariants)
+            foreach (var candidate in expandedVariants)
             {
                 string word = candidate.Text;
                 if (string.IsNullOrEmpty(word)) continue;
 
-                // PASS 1: Exact Match Check - does the word exist in the dictionary?
+                // Exact match: does the word exist in the dictionary?
                 if (sortedDictionary.BinarySearch(word, StringComparer.Ordinal) >= 0)
                 {
                     if (!exactMatches.Exists(m => m.Text == word))
@@ -66,7 +65,7 @@ namespace AlphaKeyboard
                     }
                 }
 
-                // PASS 2: Prefix Match Check - find dictionary words starting with this text
+                // Prefix match: find dictionary words starting with this text
                 int index = sortedDictionary.BinarySearch(word, StringComparer.Ordinal);
                 if (index < 0) index = ~index;  // Get insertion point
 
@@ -81,7 +80,7 @@ namespace AlphaKeyboard
                         break;
                     }
 
-                    // Skip if already added as exact match (EXCLUSIVITY RULE)
+                    // Skip if already added as exact match
                     if (dictWord == word) continue;
 
                     if (!seenWords.Contains(dictWord))
@@ -98,16 +97,14 @@ namespace AlphaKeyboard
 
                         prefixCount++;
                         
-                        // Step 2 Limit: Take max 10 prefix matches per input variant
+                        // Take max 10 prefix matches per input variant
                         if (prefixCount >= 10) break;
                     }
                 }
             }
 
-            // FINAL RANKING & EXCLUSIVITY:
-            // 1. Combine Exact Matches (Highest Priority) + Prefix Matches
-            // 2. Sort each group by Score DESC
-            // 3. Limit to 10
+            // Exact matches (highest priority), then prefix matches, each group sorted by score
+            // descending, limited to 10.
             var finalSuggestions = exactMatches.OrderByDescending(m => m.Score)
                 .Concat(prefixMatches.OrderByDescending(m => m.Score))
                 .Take(10)
@@ -119,7 +116,7 @@ namespace AlphaKeyboard
             }
 
             // Unknown word: fall back to the highest-scoring unique candidates
-            return step1ExpandedVariants
+            return expandedVariants
                 .GroupBy(c => c.Text)
                 .Select(c => c.First())
                 .OrderByDescending(c => c.Score)

@@ -27,7 +27,7 @@ namespace AlphaKeyboard
             List<string> tokens = Tokenizer.SegmentRomanInput(englishBuffer, validRomanKeys);
             if (tokens.Count == 0) return finalResults;
 
-            // 1. Collect the candidate list for every token
+            // Collect the candidate list for every token
             var candidateListsPerToken = new List<List<PhoneticCandidate>>();
             int runningOffset = 0;
 
@@ -89,7 +89,7 @@ namespace AlphaKeyboard
 
             if (candidateListsPerToken.Count == 0) return finalResults;
 
-            // 2. COMBINATION EXPLOSION GUARD CAP
+            // Cap the number of combinations
             long simCount = 1;
             foreach (var list in candidateListsPerToken)
             {
@@ -111,7 +111,7 @@ namespace AlphaKeyboard
                         // Extract the highest priority direct match
                         var exactMatch = candidateListsPerToken[i].FirstOrDefault(c => PriorityMatchCharacters.Contains(c.Text));
                         // Taking the first three keeps the highest-ranked fragments, because each
-                        // list was sorted in step 1.
+                        // list was sorted when it was collected.
                         var reducedList = candidateListsPerToken[i].Take(3).ToList();
                         
                         // Ensure the high-priority direct match is preserved if the user typed it correctly
@@ -124,12 +124,12 @@ namespace AlphaKeyboard
                 }
             }
 
-            // 3. RECURSIVE CARTESIAN PRODUCT GENERATOR WITH STRICT VERIFIER
+            // Every combination of one candidate per token that passes the script check
             var rawCombinations = new List<SuggestionCandidate>();
             var sb = new StringBuilder();
             GenerateCombinations(candidateListsPerToken, 0, sb, 0, rawCombinations, languageHeader);
 
-            // 4. Final sorting by weighted combination score
+            // Sort by weighted combination score
             var sortedResults = rawCombinations.OrderByDescending(c => c.Score).ToList();
             return sortedResults;
         }
@@ -157,8 +157,8 @@ namespace AlphaKeyboard
             // Sort the current 4-key/2-key block choices by alignment metric before iterating.
             // Spoken forms get minimum position-score threshold in word-initial position.
             bool isWordInitial = (listIndex == 0);
-            // Narrowed lists keep the step-1 order, so this re-sort matches it. Iteration order
-            // decides which of the equally scored results come first.
+            // Narrowed lists keep the order they were collected in, so this re-sort matches it.
+            // Iteration order decides which of the equally scored results come first.
             var sortedCandidates = lists[listIndex]
                 .OrderByDescending(c => isWordInitial ? c.InitialPositionScore : c.MidFinalScore)
                 .ThenByDescending(c => c.BaseScore)
@@ -166,13 +166,12 @@ namespace AlphaKeyboard
 
             foreach (var candidate in sortedCandidates)
             {
-                // SPOKEN FORM REQUIREMENTS (position-aware):
+                // Position-aware requirements:
                 // Word-initial: InitialPositionScore must be > 0
                 // Mid/Final: MidFinalScore must be > 0
                 if (listIndex == 0 && candidate.InitialPositionScore <= 0) continue;
                 if (listIndex > 0 && candidate.MidFinalScore <= 0) continue;
 
-                // STRICT SCRIPT CONJUNCT VERIFIER
                 // Validate instantly if adding this candidate text breaks the script's composition rules
                 if (!string.IsNullOrEmpty(candidate.Text))
                 {
@@ -203,7 +202,7 @@ namespace AlphaKeyboard
                 // suggestion.
                 GenerateCombinations(lists, listIndex + 1, currentString, updatedScore, rawOutput, languageHeader);
 
-                // BACKTRACK STATE RESTORE
+                // Backtrack
                 currentString.Length = stringLengthBefore;
             }
         }
