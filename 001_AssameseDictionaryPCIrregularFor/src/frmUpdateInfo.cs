@@ -1,6 +1,6 @@
 using System;
-using DictDBHelper = IndicKBFileHelper.iFLHelperIK;
-using clsFileLocations = WhatKeyboard.baseClasses.clsStrFileLocations;
+using IndicKBFileHelper;
+using WhatKeyboard.baseClasses;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -30,8 +30,8 @@ namespace AssameseDictionaryPC.IrregularForms
 
             // Both values come from the local update file; an absent key yields an empty string,
             // leaving the box or label blank.
-            txtBoxUpInfo.Text = DictDBHelper.ReadValue("AssameseDictionary", "Note", clsFileLocations.updateFileLocation, "");
-            metroLabelNewVer.Text = DictDBHelper.ReadValue("AssameseDictionary", "NewVer", clsFileLocations.updateFileLocation, "");
+            txtBoxUpInfo.Text = iFLHelperIK.ReadValue("AssameseDictionary", "Note", clsStrFileLocations.updateFileLocation, "");
+            metroLabelNewVer.Text = iFLHelperIK.ReadValue("AssameseDictionary", "NewVer", clsStrFileLocations.updateFileLocation, "");
             metroLabelMyVer.Text = Application.ProductVersion.ToString();
         }
 
@@ -48,7 +48,7 @@ namespace AssameseDictionaryPC.IrregularForms
         {
             // Writes to the app config file, not the update file, so only the startup check is
             // switched off.
-            DictDBHelper.WriteValue("Update", "CheckAtStartup", "False", clsFileLocations.AppConfigFile);
+            iFLHelperIK.WriteValue("Update", "CheckAtStartup", "False", clsStrFileLocations.AppConfigFile);
             MessageBox.Show(this, "To turn on auto update Go Settings > Update > Turn On Update Check Startup.\n\nPlease use updated version for better user experience.", "Auto Update Turn Off", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Close();
         }

@@ -45,7 +45,7 @@ namespace AlphaKeyboard.AppForms
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Splash Screen";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSplashScreen_FormClosing);
-            this.Load += new System.EventHandler(this.frmSplashScreen_Shown);
+            this.Load += new System.EventHandler(this.frmSplashScreen_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pcbSplash)).EndInit();
             this.ResumeLayout(false);
 

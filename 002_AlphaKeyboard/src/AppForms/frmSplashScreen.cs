@@ -25,10 +25,10 @@ namespace AlphaKeyboard.AppForms
         #region Form Load Event
 
         /// <summary>
-        /// Wired to Load, not Shown, so opacity is zeroed before the first paint and the form does
+        /// Runs on Load, not Shown, so opacity is zeroed before the first paint and the form does
         /// not flash at full opacity.
         /// </summary>
-        private void frmSplashScreen_Shown(object sender, EventArgs e)
+        private void frmSplashScreen_Load(object sender, EventArgs e)
         {
             Opacity = 0.00;
 

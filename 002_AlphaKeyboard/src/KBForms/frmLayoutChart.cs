@@ -200,19 +200,19 @@ namespace AlphaKeyboard.KBForms
             // window are never stored.
             if (WindowState == FormWindowState.Normal)
             {
-                int currentWidth = this.Location.X;
+                int currentLeft = this.Location.X;
                 int currentTop = this.Location.Y;
 
                 // Negative coordinates are not saved, which includes a window placed on a monitor
                 // left of or above the primary screen.
-                if (currentWidth >= 0 && currentTop >= 0)
+                if (currentLeft >= 0 && currentTop >= 0)
                 {
                     string configPath = clsStrFileLocations.strConfigFileLocation;
-                    iFLHelperIK.WriteValue(aga.ahe.aFG(), aga.ahe.Br(), currentWidth.ToString(), configPath);
+                    iFLHelperIK.WriteValue(aga.ahe.aFG(), aga.ahe.Br(), currentLeft.ToString(), configPath);
                     iFLHelperIK.WriteValue(aga.ahe.aFG(), aga.ahe.BS(), currentTop.ToString(), configPath);
                     // Besides the two separate keys, the pair is also stored as one formatted
                     // value under its own key.
-                    iFLHelperIK.WriteValue(aga.ahe.aFG(), aga.ahe.Bo(), string.Format(aga.ahe.aFl(), currentWidth, currentTop), configPath);
+                    iFLHelperIK.WriteValue(aga.ahe.aFG(), aga.ahe.Bo(), string.Format(aga.ahe.aFl(), currentLeft, currentTop), configPath);
                 }
             }
         }
