@@ -32,7 +32,7 @@ namespace AssameseDictionaryPC.IrregularForms
             // leaving the box or label blank.
             txtBoxUpInfo.Text = iFLHelperIK.ReadValue("AssameseDictionary", "Note", clsStrFileLocations.updateFileLocation, "");
             metroLabelNewVer.Text = iFLHelperIK.ReadValue("AssameseDictionary", "NewVer", clsStrFileLocations.updateFileLocation, "");
-            metroLabelMyVer.Text = Application.ProductVersion.ToString();
+            metroLabelMyVer.Text = Application.ProductVersion;
         }
 
         private void metroLabelDownloadNow_Click(object sender, EventArgs e)

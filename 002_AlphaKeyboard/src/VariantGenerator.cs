@@ -130,8 +130,7 @@ namespace AlphaKeyboard
             GenerateCombinations(candidateListsPerToken, 0, sb, 0, rawCombinations, languageHeader);
 
             // Sort by weighted combination score
-            var sortedResults = rawCombinations.OrderByDescending(c => c.Score).ToList();
-            return sortedResults;
+            return rawCombinations.OrderByDescending(c => c.Score).ToList();
         }
 
         private static void GenerateCombinations(

@@ -209,8 +209,7 @@ namespace AlphaKeyboard
 
             if (lbxSuggestion.SelectedIndex >= 0)
             {
-                int idx = lbxSuggestion.SelectedIndex;
-                return GetSuggestion(idx);
+                return GetSuggestion(lbxSuggestion.SelectedIndex);
             }
 
             return string.Empty;

@@ -39,7 +39,7 @@ namespace AlphaKeyboard.AppForms
         {
             // Taken from the assembly's version attributes, replacing the designer placeholder
             // text.
-            metroLabel5.Text = Application.ProductVersion.ToString();
+            metroLabel5.Text = Application.ProductVersion;
             metroTabControl1.SelectedIndex = 0;
             try
             {

@@ -207,8 +207,7 @@ namespace AlphaKeyboard.AppForms
         /// </summary>
         private void mlnkKeyboardMgr_Click(object sender, EventArgs e)
         {
-            frmKeyboardMGR frmkeyboardMGR = new frmKeyboardMGR();
-            frmkeyboardMGR.Show();
+            new frmKeyboardMGR().Show();
         }
         #endregion
 
